@@ -69,6 +69,12 @@ namespace PDIMain2
     {
       // A second call replaces the shared reference without freeing the earlier window.
       PDIMain2.Unit.FormPDInterFace = new TFormPDInterFace();
+      PDIMain2.Unit.FormPDInterFace.Closed += new EventHandler(Destroyed);
+    }
+
+    private void TasteGedrueckt(object sender, System.Windows.Forms.KeyEventArgs e)
+    {
+      if (e.KeyCode == System.Windows.Forms.Keys.Escape) Close();
     }
 
     public static void Destroyed(object Sender, EventArgs E)
